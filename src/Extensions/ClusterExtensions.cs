@@ -10,6 +10,11 @@ namespace Elsa.Extensions;
 internal static class ClusterExtensions
 {
     /// <summary>
+    /// The prefix of a workflow instance grain's cluster identity.
+    /// </summary>
+    public const string IdentityPrefix = "WorkflowInstanceActor-";
+
+    /// <summary>
     /// Get the actor client for the Proto.Cluster cluster.
     /// </summary>
     /// <param name="cluster">The Cluster</param>
@@ -18,6 +23,6 @@ internal static class ClusterExtensions
     {
         // The "WorkflowInstanceActor-" prefix forms the cluster identity, so id "abc" reaches
         // identity "WorkflowInstanceActor-abc"; every lookup must use the same prefix.
-        return cluster.GetWorkflowInstance("WorkflowInstanceActor-" + workflowInstanceId);
+        return cluster.GetWorkflowInstance(IdentityPrefix + workflowInstanceId);
     }
 }
