@@ -1,5 +1,8 @@
+using System.Text.Json;
+using Elsa.Workflows.Runtime.ProtoActor.Mappers;
 using Elsa.Workflows.Runtime.ProtoActor.ProtoBuf;
 using Google.Protobuf;
+using Host = Elsa.Workflows.Runtime.Messages;
 
 namespace Tests;
 
@@ -81,5 +84,26 @@ public class MessageTests
         response.MergeFrom(RoundTrip(new RunWorkflowInstanceResponse { Incidents = { new ActivityIncident { Message = "2" } }, Status = WorkflowStatus.Finished }));
         Assert.Equal(2, response.Incidents.Count);
         Assert.Equal(WorkflowStatus.Finished, response.Status);
+    }
+
+    private static void AssertMapsBothWays<THost, TMessage>(THost source, Func<THost, TMessage> map, Func<TMessage, THost> back) where TMessage : IMessage<TMessage>, new() =>
+        Assert.Equal(JsonSerializer.Serialize(source), JsonSerializer.Serialize(back(RoundTrip(map(source)))));
+
+    [Fact]
+    public void MappingKeepsEveryFieldBothWays()
+    {
+        var values = new Dictionary<string, object> { ["Name"] = "Ada", ["Age"] = 36 };
+        AssertMapsBothWays(new Host.CreateAndRunWorkflowInstanceRequest
+        {
+            WorkflowDefinitionHandle = new("d", "Latest", "v"), WorkflowInstanceId = "i", CorrelationId = "", Name = "n", ParentId = "p",
+            Input = values, Properties = values, ActivityHandle = new("a", "an", "ai", "h"), TriggerActivityId = "t", IncludeWorkflowOutput = true
+        }, x => WorkflowMapper.Map(x), x => WorkflowMapper.Map(x));
+        AssertMapsBothWays(new Host.CreateWorkflowInstanceRequest { WorkflowDefinitionHandle = new("d"), Name = "n", Input = values }, x => WorkflowMapper.Map(x), x => WorkflowMapper.Map(x));
+        AssertMapsBothWays(new Host.CreateWorkflowInstanceRequest(), x => WorkflowMapper.Map(x), x => WorkflowMapper.Map(x));
+        AssertMapsBothWays(new Host.RunWorkflowInstanceRequest { BookmarkId = "b", ActivityHandle = new("a"), Input = values, Properties = values, TriggerActivityId = "t" },
+            x => WorkflowMapper.Map(x), x => WorkflowMapper.Map(x));
+        var exception = new Host.ExceptionState("E", "m", "s", new Host.ExceptionState("I", "inner"));
+        AssertMapsBothWays(new Host.RunWorkflowInstanceResponse(Host.WorkflowStatus.Finished, Host.WorkflowSubStatus.Faulted,
+            [new Host.ActivityIncident("a", "T", "m", exception, DateTimeOffset.UtcNow, "an")], values), x => WorkflowMapper.Map(x), x => WorkflowMapper.Map(x));
     }
 }

@@ -1,6 +1,8 @@
 using Elsa.Features;
 using Elsa.Workflows.Runtime.ProtoActor.Grains;
+using Elsa.Workflows.Runtime.Features;
 using Elsa.Workflows.Runtime.ProtoActor.ProtoBuf;
+using Elsa.Workflows.Runtime.ProtoActor.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Proto.Cluster;
 using Proto.Cluster.Identity;
@@ -33,6 +35,12 @@ public class ProtoActorWorkflowRuntimeFeature : Feature
     /// The port this member listens on; 0, the default, takes any free port.
     /// </summary>
     public int Port { get; set; }
+
+    /// <summary>
+    /// Points the workflow runtime's client at the grains.
+    /// </summary>
+    public override void Configure() =>
+        Module.Configure<WorkflowRuntimeFeature>(runtime => runtime.WorkflowClientFactory = sp => ActivatorUtilities.CreateInstance<ProtoActorWorkflowClient>(sp));
 
     /// <summary>
     /// Registers a cluster member that hosts the WorkflowInstance grain kind and starts with the host.
