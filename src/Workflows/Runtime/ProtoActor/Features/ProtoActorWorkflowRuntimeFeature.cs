@@ -1,6 +1,6 @@
 using Elsa.Features;
-using Elsa.Workflows.Runtime.ProtoActor.Grains;
 using Elsa.Workflows.Runtime.Features;
+using Elsa.Workflows.Runtime.ProtoActor.Grains;
 using Elsa.Workflows.Runtime.ProtoActor.ProtoBuf;
 using Elsa.Workflows.Runtime.ProtoActor.Services;
 using Microsoft.Extensions.DependencyInjection;
