@@ -76,8 +76,8 @@ public abstract class WorkflowInstanceBase
     {
         try
         {
-            var task = await Create(request);
-            respond(task);
+            var response = await Create(request);
+            respond(response);
         }
         catch (Exception e)
         {
@@ -90,8 +90,8 @@ public abstract class WorkflowInstanceBase
     {
         try
         {
-            var task = await Run(request);
-            respond(task);
+            var response = await Run(request);
+            respond(response);
         }
         catch (Exception e)
         {
@@ -102,8 +102,8 @@ public abstract class WorkflowInstanceBase
     {
         try
         {
-            var task = await CreateAndRun(request);
-            respond(task);
+            var response = await CreateAndRun(request);
+            respond(response);
         }
         catch (Exception e)
         {
@@ -154,8 +154,8 @@ public abstract class WorkflowInstanceBase
     {
         try
         {
-            var task = await ExportState();
-            respond(task);
+            var response = await ExportState();
+            respond(response);
         }
         catch (Exception e)
         {
@@ -178,8 +178,8 @@ public abstract class WorkflowInstanceBase
     {
         try
         {
-            var task = await InstanceExists();
-            respond(task);
+            var response = await InstanceExists();
+            respond(response);
         }
         catch (Exception e)
         {
