@@ -5,7 +5,7 @@ using Proto.Cluster;
 namespace Elsa.Extensions;
 
 /// <summary>
-/// ActorSystem extensions
+/// Cluster extensions
 /// </summary>
 internal static class ClusterExtensions
 {
